@@ -6,7 +6,6 @@ namespace Bridalin.Smtp4dev
         /// Starts null and is filled on first read of the property below. It always holds the same
         /// metadata the options hand back for this type.
         /// </summary>
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions>? _SourceFilterOptions;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions> SourceFilterOptions
         {
             // Asks the options rather than building directly, so a converter registered on the
@@ -84,7 +83,6 @@ namespace Bridalin.Smtp4dev
             writer.WriteEndObject();
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]>? _SourceFilterOptionsArray;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]> SourceFilterOptionsArray
         {
             get => _SourceFilterOptionsArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]));
@@ -134,7 +132,6 @@ namespace Bridalin.Smtp4dev
             writer.WriteEndArray();
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions>? _UserOptions;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions> UserOptions
         {
             get => _UserOptions ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.Settings.UserOptions));
@@ -249,7 +246,6 @@ namespace Bridalin.Smtp4dev
             writer.WriteEndObject();
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]>? _UserOptionsArray;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]> UserOptionsArray
         {
             get => _UserOptionsArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]));
@@ -392,7 +388,6 @@ namespace Bridalin.Smtp4dev
             writer.WriteEndObject();
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.TlsMode>? _TlsMode;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.TlsMode> TlsMode
         {
             get => _TlsMode ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.TlsMode>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.TlsMode));
@@ -411,7 +406,6 @@ namespace Bridalin.Smtp4dev
             return jsonTypeInfo;
         }
 
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.TlsMode?>? _NullableTlsMode;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.TlsMode?> NullableTlsMode
         {
             get => _NullableTlsMode ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.TlsMode?>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.TlsMode?));
@@ -435,7 +429,6 @@ namespace Bridalin.Smtp4dev
         /// This is the root type written for the diagnostic output. It is cached lazily, like the
         /// other properties.
         /// </summary>
-        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.SettingsDebugInfo>? _SettingsDebugInfo;
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.SettingsDebugInfo> SettingsDebugInfo
         {
             get => _SettingsDebugInfo ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.SettingsDebugInfo>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.SettingsDebugInfo));

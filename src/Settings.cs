@@ -29,6 +29,40 @@ namespace Bridalin.Smtp4dev
         {
             get; set;
         }
+
+        public string[] CmdLineArgs { get; set; }
+
+        public CommandLineOptions CmdLineOptions { get; set; }
+
+        public SettingsSourceDebugInfo[] Sources { get; set; }
+
+        public SettingsResultDebugInfo Result { get; set; }
+    }
+
+    /// <summary>
+    /// What one configuration source sets, each section null where the source has none.
+    /// </summary>
+    public class SettingsSourceDebugInfo
+    {
+        public string Description { get; set; }
+
+        public ServerOptionsSource ServerOptions { get; set; }
+
+        public RelayOptionsSource RelayOption { get; set; }
+
+        public DesktopOptionsSource DesktopOptions { get; set; }
+    }
+
+    /// <summary>
+    /// The effective settings, merged from all sources.
+    /// </summary>
+    public class SettingsResultDebugInfo
+    {
+        public ServerOptions ServerOptions { get; set; }
+
+        public RelayOptions RelayOption { get; set; }
+
+        public DesktopOptions DesktopOptions { get; set; }
     }
 
     [JsonSourceGenerationOptions(WriteIndented = true)]

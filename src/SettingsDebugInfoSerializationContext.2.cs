@@ -12,7 +12,7 @@ internal partial class SettingsDebugInfoSerializationContext : global::System.Te
     /// WritePropertyName must be followed by exactly one value, so every nested handler has to
     /// write a value on every path, including null.
     /// </summary>
-    private void CommandLineOptionsSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Bridalin.Smtp4dev.CommandLineOptions? value)
+    private void CommandLineOptionsSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::CommandLineOptions? value)
     {
         // A null CommandLineOptions becomes a JSON null, not an empty object, and none of the
         // nested handlers run.
@@ -369,5 +369,157 @@ internal partial class SettingsDebugInfoSerializationContext : global::System.Te
         // Set on both paths so the info is tied to this context, whichever way it was produced.
         jsonTypeInfo.OriginatingResolver = this;
         return jsonTypeInfo;
+    }
+    /// <summary>
+    /// Five slots, in the order that MailboxOptionsSerializeHandler writes them.
+    /// </summary>
+    private static global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[] MailboxOptionsPropInit(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        var properties = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfo[5];
+        var info1 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions),
+            Converter = null,
+            Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).Name,
+            Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).Name = value!,
+            IgnoreCondition = null,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = null,
+            PropertyName = "Name",
+            JsonPropertyName = null,
+            AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions).GetProperty("Name", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info1);
+        var info2 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::System.String>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions),
+            Converter = null,
+            Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).Recipients,
+            Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).Recipients = value!,
+            IgnoreCondition = null,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = null,
+            PropertyName = "Recipients",
+            JsonPropertyName = null,
+            AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions).GetProperty("Recipients", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::System.String>(options, info2);
+        var info3 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Bridalin.Smtp4dev.Server.Settings.HeaderFilterOptions[]>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions),
+            Converter = null,
+            Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).HeaderFilters,
+            Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).HeaderFilters = value!,
+            IgnoreCondition = null,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = null,
+            PropertyName = "HeaderFilters",
+            JsonPropertyName = null,
+            AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions).GetProperty("HeaderFilters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, typeof(global::Bridalin.Smtp4dev.Server.Settings.HeaderFilterOptions[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Bridalin.Smtp4dev.Server.Settings.HeaderFilterOptions[]>(options, info3);
+        var info4 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions),
+            Converter = null,
+            Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).SourceFilters,
+            Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).SourceFilters = value!,
+            IgnoreCondition = null,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = null,
+            PropertyName = "SourceFilters",
+            JsonPropertyName = null,
+            AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions).GetProperty("SourceFilters", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, typeof(global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]>(options, info4);
+        var info5 = new global::System.Text.Json.Serialization.Metadata.JsonPropertyInfoValues<string[]>
+        {
+            IsProperty = true,
+            IsPublic = true,
+            IsVirtual = false,
+            DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions),
+            Converter = null,
+            Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).AuthenticatedUsers,
+            Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions)obj).AuthenticatedUsers = value!,
+            IgnoreCondition = null,
+            HasJsonInclude = false,
+            IsExtensionData = false,
+            NumberHandling = null,
+            PropertyName = "AuthenticatedUsers",
+            JsonPropertyName = null,
+            AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions).GetProperty("AuthenticatedUsers", global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic, binder: null, typeof(string[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+        };
+        properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string[]>(options, info5);
+        return properties;
+    }
+    /// <summary>
+    /// Name, Recipients, HeaderFilters, SourceFilters, AuthenticatedUsers, each written even when
+    /// null.
+    /// </summary>
+    private void MailboxOptionsSerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions? value)
+    {
+        if (value is null) { writer.WriteNullValue(); return; }
+        writer.WriteStartObject();
+        writer.WriteString(PropName_Name, value.Name);
+        writer.WriteString(PropName_Recipients, value.Recipients);
+        writer.WritePropertyName(PropName_HeaderFilters);
+        HeaderFilterOptionsArraySerializeHandler(writer, value.HeaderFilters);
+        writer.WritePropertyName(PropName_SourceFilters);
+        SourceFilterOptionsArraySerializeHandler(writer, value.SourceFilters);
+        writer.WritePropertyName(PropName_AuthenticatedUsers);
+        StringArraySerializeHandler(writer, value.AuthenticatedUsers);
+        writer.WriteEndObject();
+    }
+
+    /// <summary>
+    /// The JsonTypeInfo for <see cref = "global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]"/>.
+    /// </summary>
+    public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]> MailboxOptionsArray
+    {
+        get => _MailboxOptionsArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]));
+    }
+
+    private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]> Create_MailboxOptionsArray(global::System.Text.Json.JsonSerializerOptions options)
+    {
+        if (!TryGetTypeInfoForRuntimeCustomConverter<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]> jsonTypeInfo))
+        {
+            global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]> collectionInfo = new()
+            {
+                ObjectCreator = null,
+                SerializeHandler = MailboxOptionsArraySerializeHandler
+            };
+            jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions>(options, collectionInfo);
+            jsonTypeInfo.NumberHandling = null;
+        }
+
+        jsonTypeInfo.OriginatingResolver = this;
+        return jsonTypeInfo;
+    }
+    private void MailboxOptionsArraySerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]? value)
+    {
+        if (value is null) { writer.WriteNullValue(); return; }
+        writer.WriteStartArray();
+        for (var i = 0; i < value.Length; i++)
+        {
+            MailboxOptionsSerializeHandler(writer, value[i]);
+        }
+
+        writer.WriteEndArray();
     }
 }

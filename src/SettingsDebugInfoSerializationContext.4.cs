@@ -11,7 +11,6 @@ using System.Runtime.CompilerServices;
 using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Serialization;
-using System.Text.Json.Serialization.Converters;
 using System.Text.Json.Serialization.Metadata;
 using Bridalin.Smtp4dev;
 using Bridalin.Smtp4dev.Server.Settings;
@@ -20,6 +19,36 @@ namespace Bridalin.Smtp4dev
 {
     internal partial class SettingsDebugInfoSerializationContext : JsonSerializerContext
     {
+        /// <summary>
+        /// Gets the <see cref="JsonTypeInfo{T}"/> for <see cref="global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource"/>.
+        /// </summary>
+        public JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource> RelayOptionsSource
+        {
+            get => _RelayOptionsSource ??= (JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource));
+        }
+
+        private JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource> Create_RelayOptionsSource(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource>(options, out JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource>
+                {
+                    ObjectCreator = static () => new global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => RelayOptionsSourcePropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    SerializeHandler = RelayOptionsSourceSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
         /// <summary>
         /// The default serialization metadata for RelayOptionsSource.
         /// </summary>
@@ -299,6 +328,273 @@ namespace Bridalin.Smtp4dev
         }
 
         /// <summary>
+        /// Gets the <see cref="JsonTypeInfo{T}"/> for <see cref="global::Bridalin.Smtp4dev.Server.Settings.RelayOptions"/>.
+        /// </summary>
+        public JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions> RelayOptions
+        {
+            get => _RelayOptions ??= (JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions>)Options.GetTypeInfo(typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions));
+        }
+
+        private JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions> Create_RelayOptions(JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions>(options, out JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions> jsonTypeInfo))
+            {
+                var objectInfo = new JsonObjectInfoValues<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions>
+                {
+                    ObjectCreator = static () => new global::Bridalin.Smtp4dev.Server.Settings.RelayOptions(),
+                    ObjectWithParameterizedConstructorCreator = null,
+                    PropertyMetadataInitializer = _ => RelayOptionsPropInit(options),
+                    ConstructorParameterMetadataInitializer = null,
+                    ConstructorAttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, global::System.Array.Empty<global::System.Type>(), modifiers: null),
+                    SerializeHandler = RelayOptionsSerializeHandler
+                };
+
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateObjectInfo<global::Bridalin.Smtp4dev.Server.Settings.RelayOptions>(options, objectInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+
+        /// <summary>
+        /// The merged relay settings: the members of RelayOptionsSource, with plain types and nothing ignored.
+        /// </summary>
+        private static JsonPropertyInfo[] RelayOptionsPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[10];
+
+            var info0 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SmtpServer,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SmtpServer = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SmtpServer",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("SmtpServer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
+
+            var info1 = new JsonPropertyInfoValues<int>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SmtpPort,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SmtpPort = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SmtpPort",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("SmtpPort", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info1);
+
+            var info2 = new JsonPropertyInfoValues<global::MailKit.Security.SecureSocketOptions>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).TlsMode,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).TlsMode = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsMode",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("TlsMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(global::MailKit.Security.SecureSocketOptions), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::MailKit.Security.SecureSocketOptions>(options, info2);
+
+            var info3 = new JsonPropertyInfoValues<string[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SslCipherSuitesPolicy,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SslCipherSuitesPolicy = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SslCipherSuitesPolicy",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("SslCipherSuitesPolicy", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string[]>(options, info3);
+
+            var info4 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).CheckCertificateRevocation,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).CheckCertificateRevocation = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "CheckCertificateRevocation",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("CheckCertificateRevocation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info4);
+
+            var info5 = new JsonPropertyInfoValues<string[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).AutomaticEmails,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).AutomaticEmails = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AutomaticEmails",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("AutomaticEmails", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string[]>(options, info5);
+
+            var info6 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).AutomaticRelayExpression,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).AutomaticRelayExpression = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AutomaticRelayExpression",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("AutomaticRelayExpression", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info6);
+
+            var info7 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SenderAddress,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).SenderAddress = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SenderAddress",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("SenderAddress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info7);
+
+            var info8 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).Login,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).Login = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Login",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("Login", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info8);
+
+            var info9 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).Password,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.RelayOptions)obj).Password = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Password",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions).GetProperty("Password", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info9);
+
+            return properties;
+        }
+
+        private void RelayOptionsSerializeHandler(Utf8JsonWriter writer, global::Bridalin.Smtp4dev.Server.Settings.RelayOptions value)
+        {
+            if (value is null)
+            {
+                writer.WriteNullValue();
+                return;
+            }
+
+            writer.WriteStartObject();
+
+            writer.WriteString(PropName_SmtpServer, value.SmtpServer);
+            writer.WriteNumber(PropName_SmtpPort, value.SmtpPort);
+            writer.WritePropertyName(PropName_TlsMode);
+            JsonSerializer.Serialize(writer, value.TlsMode, SecureSocketOptions);
+            writer.WritePropertyName(PropName_SslCipherSuitesPolicy);
+            StringArraySerializeHandler(writer, value.SslCipherSuitesPolicy);
+            writer.WriteBoolean(PropName_CheckCertificateRevocation, value.CheckCertificateRevocation);
+            writer.WritePropertyName(PropName_AutomaticEmails);
+            StringArraySerializeHandler(writer, value.AutomaticEmails);
+            writer.WriteString(PropName_AutomaticRelayExpression, value.AutomaticRelayExpression);
+            writer.WriteString(PropName_SenderAddress, value.SenderAddress);
+            writer.WriteString(PropName_Login, value.Login);
+            writer.WriteString(PropName_Password, value.Password);
+
+            writer.WriteEndObject();
+        }
+
+        /// <summary>
         /// Gets the <see cref="JsonTypeInfo{T}"/> for <see cref="global::Bridalin.Smtp4dev.Server.Settings.ServerOptions"/>.
         /// </summary>
         public JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.ServerOptions> ServerOptions
@@ -326,6 +622,956 @@ namespace Bridalin.Smtp4dev
 
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
+        }
+
+        /// <summary>
+        /// Exactly the members that ServerOptionsSerializeHandler writes, in its order. The sections are not part of this JSON.
+        /// </summary>
+        private static JsonPropertyInfo[] ServerOptionsPropInit(JsonSerializerOptions options)
+        {
+            var properties = new JsonPropertyInfo[47];
+
+            var info0 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Urls,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Urls = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Urls",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Urls", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[0] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info0);
+
+            var info1 = new JsonPropertyInfoValues<int>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Port,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Port = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Port",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Port", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[1] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info1);
+
+            var info2 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).AllowRemoteConnections,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).AllowRemoteConnections = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AllowRemoteConnections",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("AllowRemoteConnections", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[2] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info2);
+
+            var info3 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).BindAddress,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).BindAddress = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "BindAddress",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("BindAddress", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[3] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info3);
+
+            var info4 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Database,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Database = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Database",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Database", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[4] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info4);
+
+            var info5 = new JsonPropertyInfoValues<int>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).NumberOfMessagesToKeep,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).NumberOfMessagesToKeep = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "NumberOfMessagesToKeep",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("NumberOfMessagesToKeep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[5] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info5);
+
+            var info6 = new JsonPropertyInfoValues<int>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).NumberOfSessionsToKeep,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).NumberOfSessionsToKeep = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "NumberOfSessionsToKeep",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("NumberOfSessionsToKeep", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[6] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int>(options, info6);
+
+            var info7 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).BasePath,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).BasePath = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "BasePath",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("BasePath", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[7] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info7);
+
+            var info8 = new JsonPropertyInfoValues<global::Bridalin.Smtp4dev.Server.TlsMode>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsMode,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsMode = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsMode",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("TlsMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(global::Bridalin.Smtp4dev.Server.TlsMode), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[8] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Bridalin.Smtp4dev.Server.TlsMode>(options, info8);
+
+            var info9 = new JsonPropertyInfoValues<global::Bridalin.Smtp4dev.Server.TlsMode>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Pop3TlsMode,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Pop3TlsMode = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Pop3TlsMode",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Pop3TlsMode", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(global::Bridalin.Smtp4dev.Server.TlsMode), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[9] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Bridalin.Smtp4dev.Server.TlsMode>(options, info9);
+
+            var info10 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SslProtocols,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SslProtocols = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SslProtocols",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("SslProtocols", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info10);
+
+            var info11 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCipherSuites,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCipherSuites = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsCipherSuites",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("TlsCipherSuites", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[11] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info11);
+
+            var info12 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificateStoreThumbprint,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificateStoreThumbprint = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsCertificateStoreThumbprint",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("TlsCertificateStoreThumbprint", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[12] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info12);
+
+            var info13 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificate,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificate = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsCertificate",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("TlsCertificate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[13] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info13);
+
+            var info14 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificatePrivateKey,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificatePrivateKey = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsCertificatePrivateKey",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("TlsCertificatePrivateKey", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[14] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info14);
+
+            var info15 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificatePassword,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).TlsCertificatePassword = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "TlsCertificatePassword",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("TlsCertificatePassword", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[15] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info15);
+
+            var info16 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).HostName,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).HostName = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "HostName",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("HostName", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[16] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info16);
+
+            var info17 = new JsonPropertyInfoValues<int?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).ImapPort,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).ImapPort = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ImapPort",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("ImapPort", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int?), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[17] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int?>(options, info17);
+
+            var info18 = new JsonPropertyInfoValues<int?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Pop3Port,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Pop3Port = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Pop3Port",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Pop3Port", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int?), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[18] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int?>(options, info18);
+
+            var info19 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).RecreateDb,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).RecreateDb = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "RecreateDb",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("RecreateDb", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[19] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info19);
+
+            var info20 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).LockSettings,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).LockSettings = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "LockSettings",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("LockSettings", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[20] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info20);
+
+            var info21 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableMessageSanitisation,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableMessageSanitisation = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DisableMessageSanitisation",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("DisableMessageSanitisation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[21] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info21);
+
+            var info22 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).CredentialsValidationExpression,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).CredentialsValidationExpression = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "CredentialsValidationExpression",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("CredentialsValidationExpression", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[22] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info22);
+
+            var info23 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).AuthenticationRequired,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).AuthenticationRequired = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "AuthenticationRequired",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("AuthenticationRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[23] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info23);
+
+            var info24 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SecureConnectionRequired,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SecureConnectionRequired = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SecureConnectionRequired",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("SecureConnectionRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[24] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info24);
+
+            var info25 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SmtpAllowAnyCredentials,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SmtpAllowAnyCredentials = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SmtpAllowAnyCredentials",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("SmtpAllowAnyCredentials", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[25] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info25);
+
+            var info26 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).RecipientValidationExpression,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).RecipientValidationExpression = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "RecipientValidationExpression",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("RecipientValidationExpression", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[26] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info26);
+
+            var info27 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).MessageValidationExpression,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).MessageValidationExpression = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "MessageValidationExpression",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("MessageValidationExpression", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[27] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info27);
+
+            var info28 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).CommandValidationExpression,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).CommandValidationExpression = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "CommandValidationExpression",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("CommandValidationExpression", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[28] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info28);
+
+            var info29 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableIPv6,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableIPv6 = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DisableIPv6",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("DisableIPv6", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[29] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info29);
+
+            var info30 = new JsonPropertyInfoValues<global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Users,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Users = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Users",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Users", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[30] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]>(options, info30);
+
+            var info31 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).WebAuthenticationRequired,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).WebAuthenticationRequired = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "WebAuthenticationRequired",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("WebAuthenticationRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[31] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info31);
+
+            var info32 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DeliverMessagesToUsersDefaultMailbox,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DeliverMessagesToUsersDefaultMailbox = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DeliverMessagesToUsersDefaultMailbox",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("DeliverMessagesToUsersDefaultMailbox", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[32] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info32);
+
+            var info33 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SmtpEnabledAuthTypesWhenNotSecureConnection,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SmtpEnabledAuthTypesWhenNotSecureConnection = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SmtpEnabledAuthTypesWhenNotSecureConnection",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("SmtpEnabledAuthTypesWhenNotSecureConnection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[33] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info33);
+
+            var info34 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SmtpEnabledAuthTypesWhenSecureConnection,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).SmtpEnabledAuthTypesWhenSecureConnection = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "SmtpEnabledAuthTypesWhenSecureConnection",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("SmtpEnabledAuthTypesWhenSecureConnection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[34] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info34);
+
+            var info35 = new JsonPropertyInfoValues<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Mailboxes,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Mailboxes = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Mailboxes",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Mailboxes", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[35] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]>(options, info35);
+
+            var info36 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).HtmlValidateConfig,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).HtmlValidateConfig = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "HtmlValidateConfig",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("HtmlValidateConfig", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[36] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info36);
+
+            var info37 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableHtmlValidation,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableHtmlValidation = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DisableHtmlValidation",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("DisableHtmlValidation", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[37] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info37);
+
+            var info38 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableHtmlCompatibilityCheck,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DisableHtmlCompatibilityCheck = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DisableHtmlCompatibilityCheck",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("DisableHtmlCompatibilityCheck", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[38] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info38);
+
+            var info39 = new JsonPropertyInfoValues<long?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).MaxMessageSize,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).MaxMessageSize = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "MaxMessageSize",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("MaxMessageSize", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(long?), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[39] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<long?>(options, info39);
+
+            var info40 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).ValidateBareLineFeed,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).ValidateBareLineFeed = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ValidateBareLineFeed",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("ValidateBareLineFeed", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[40] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info40);
+
+            var info41 = new JsonPropertyInfoValues<bool>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Pop3SecureConnectionRequired,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).Pop3SecureConnectionRequired = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "Pop3SecureConnectionRequired",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("Pop3SecureConnectionRequired", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(bool), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[41] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<bool>(options, info41);
+
+            var info42 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DeliverToStdout,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).DeliverToStdout = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "DeliverToStdout",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("DeliverToStdout", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[42] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info42);
+
+            var info43 = new JsonPropertyInfoValues<int?>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).ExitAfterMessages,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).ExitAfterMessages = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "ExitAfterMessages",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("ExitAfterMessages", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(int?), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[43] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<int?>(options, info43);
+
+            var info44 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).OAuth2Authority,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).OAuth2Authority = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "OAuth2Authority",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("OAuth2Authority", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[44] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info44);
+
+            var info45 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).OAuth2Audience,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).OAuth2Audience = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "OAuth2Audience",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("OAuth2Audience", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[45] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info45);
+
+            var info46 = new JsonPropertyInfoValues<string>
+            {
+                IsProperty = true,
+                IsPublic = true,
+                IsVirtual = false,
+                DeclaringType = typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions),
+                Converter = null,
+                Getter = static obj => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).OAuth2Issuer,
+                Setter = static (obj, value) => ((global::Bridalin.Smtp4dev.Server.Settings.ServerOptions)obj).OAuth2Issuer = value!,
+                IgnoreCondition = null,
+                HasJsonInclude = false,
+                IsExtensionData = false,
+                NumberHandling = null,
+                PropertyName = "OAuth2Issuer",
+                JsonPropertyName = null,
+                AttributeProviderFactory = static () => typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions).GetProperty("OAuth2Issuer", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, binder: null, typeof(string), global::System.Array.Empty<global::System.Type>(), modifiers: null),
+            };
+
+            properties[46] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo<string>(options, info46);
+
+            return properties;
         }
     }
 }

@@ -401,6 +401,28 @@ internal partial class SettingsDebugInfoSerializationContext : JsonSerializerCon
 	}
 
 	/// <summary>
+	/// This write path must stay in step with SettingsSourceDebugInfoPropInit. A null source is
+	/// written as JSON null.
+	/// </summary>
+	private void SettingsSourceDebugInfoSerializeHandler(Utf8JsonWriter writer, SettingsSourceDebugInfo value)
+	{
+		if (value == null)
+		{
+			writer.WriteNullValue();
+			return;
+		}
+		writer.WriteStartObject();
+		writer.WriteString(PropName_Description, value.Description);
+		writer.WritePropertyName(PropName_ServerOptions);
+		ServerOptionsSourceSerializeHandler(writer, value.ServerOptions);
+		writer.WritePropertyName(PropName_RelayOption);
+		RelayOptionsSourceSerializeHandler(writer, value.RelayOption);
+		writer.WritePropertyName(PropName_DesktopOptions);
+		DesktopOptionsSourceSerializeHandler(writer, value.DesktopOptions);
+		writer.WriteEndObject();
+	}
+
+	/// <summary>
 	/// The metadata is resolved on first access and then cached in the field.
 	/// </summary>
 	public JsonTypeInfo<SettingsResultDebugInfo> SettingsResultDebugInfo
@@ -433,5 +455,51 @@ internal partial class SettingsDebugInfoSerializationContext : JsonSerializerCon
 			}
 			return _SettingsSourceDebugInfo = (JsonTypeInfo<SettingsSourceDebugInfo>)Options.GetTypeInfo(typeof(SettingsSourceDebugInfo));
 		}
+	}
+
+	public JsonTypeInfo<SettingsSourceDebugInfo[]> SettingsSourceDebugInfoArray
+	{
+		get
+		{
+			if (_SettingsSourceDebugInfoArray != null)
+			{
+				return _SettingsSourceDebugInfoArray;
+			}
+			return _SettingsSourceDebugInfoArray = (JsonTypeInfo<SettingsSourceDebugInfo[]>)Options.GetTypeInfo(typeof(SettingsSourceDebugInfo[]));
+		}
+	}
+
+	private JsonTypeInfo<SettingsSourceDebugInfo[]> Create_SettingsSourceDebugInfoArray(JsonSerializerOptions options)
+	{
+		if (!TryGetTypeInfoForRuntimeCustomConverter<SettingsSourceDebugInfo[]>(options, out JsonTypeInfo<SettingsSourceDebugInfo[]> jsonTypeInfo))
+		{
+			JsonCollectionInfoValues<SettingsSourceDebugInfo[]> jsonCollectionInfoValues = new JsonCollectionInfoValues<SettingsSourceDebugInfo[]>
+			{
+				ObjectCreator = null,
+				SerializeHandler = SettingsSourceDebugInfoArraySerializeHandler
+			};
+			jsonTypeInfo = JsonMetadataServices.CreateArrayInfo(options, jsonCollectionInfoValues);
+			jsonTypeInfo.NumberHandling = null;
+		}
+		jsonTypeInfo.OriginatingResolver = this;
+		return jsonTypeInfo;
+	}
+
+	/// <summary>
+	/// A null array is written as null, otherwise each source in order.
+	/// </summary>
+	private void SettingsSourceDebugInfoArraySerializeHandler(Utf8JsonWriter writer, SettingsSourceDebugInfo[] value)
+	{
+		if (value == null)
+		{
+			writer.WriteNullValue();
+			return;
+		}
+		writer.WriteStartArray();
+		for (int i = 0; i < value.Length; i++)
+		{
+			SettingsSourceDebugInfoSerializeHandler(writer, value[i]);
+		}
+		writer.WriteEndArray();
 	}
 }

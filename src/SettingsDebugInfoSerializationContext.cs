@@ -1,6 +1,5 @@
 namespace Bridalin.Smtp4dev
 {
-    [global::System.Text.Json.Serialization.JsonSourceGenerationOptionsAttribute(WriteIndented = true)]
     [global::System.Text.Json.Serialization.JsonSerializable(typeof(global::Bridalin.Smtp4dev.SettingsDebugInfo))]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Text.Json.SourceGeneration", "10.0.15.2326")]
     internal partial class SettingsDebugInfoSerializationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
@@ -47,6 +46,193 @@ namespace Bridalin.Smtp4dev
         /// and properties.
         /// </summary>
         private const global::System.Reflection.BindingFlags InstanceMemberBindingFlags = global::System.Reflection.BindingFlags.Instance | global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic;
+    
+        private readonly static global::System.Text.Json.JsonSerializerOptions s_defaultOptions = new()
+        {
+            WriteIndented = true,
+        };
+    
+        /// <summary>
+        /// The default instance runs over a copy of the options that the attribute in Settings.cs
+        /// gives. Those equal GeneratedSerializerOptions, so the serialize handlers write its JSON.
+        /// </summary>
+        public static global::Bridalin.Smtp4dev.SettingsDebugInfoSerializationContext Default { get; } = new global::Bridalin.Smtp4dev.SettingsDebugInfoSerializationContext(new global::System.Text.Json.JsonSerializerOptions(s_defaultOptions));
+    
+        /// <summary>
+        /// The handlers run only for options equal to these. A context over any other options
+        /// writes through the property metadata instead.
+        /// </summary>
+        protected override global::System.Text.Json.JsonSerializerOptions? GeneratedSerializerOptions { get; } = s_defaultOptions;
+    
+        public SettingsDebugInfoSerializationContext() : base(null)
+        {
+        }
+    
+        public SettingsDebugInfoSerializationContext(global::System.Text.Json.JsonSerializerOptions options) : base(options)
+        {
+        }
+    
+        /// <summary>
+        /// Looks the type up through Options, which resolve it through the interface method below.
+        /// </summary>
+        public override global::System.Text.Json.Serialization.Metadata.JsonTypeInfo? GetTypeInfo(global::System.Type type)
+        {
+            Options.TryGetTypeInfo(type, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo? typeInfo);
+            return typeInfo;
+        }
+    
+        /// <summary>
+        /// Each type reached from SettingsDebugInfo goes to its Create_ method. Any other type
+        /// gets null.
+        /// </summary>
+        global::System.Text.Json.Serialization.Metadata.JsonTypeInfo? global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver.GetTypeInfo(global::System.Type type, global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (type == typeof(bool))
+            {
+                return Create_Boolean(options);
+            }
+            if (type == typeof(bool?))
+            {
+                return Create_NullableBoolean(options);
+            }
+            if (type == typeof(global::MailKit.Security.SecureSocketOptions))
+            {
+                return Create_SecureSocketOptions(options);
+            }
+            if (type == typeof(global::MailKit.Security.SecureSocketOptions?))
+            {
+                return Create_NullableSecureSocketOptions(options);
+            }
+            if (type == typeof(global::CommandLineOptions))
+            {
+                return Create_CommandLineOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.DesktopOptions))
+            {
+                return Create_DesktopOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.DesktopOptionsSource))
+            {
+                return Create_DesktopOptionsSource(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.HeaderFilterOptions))
+            {
+                return Create_HeaderFilterOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.HeaderFilterOptions[]))
+            {
+                return Create_HeaderFilterOptionsArray(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions))
+            {
+                return Create_MailboxOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.MailboxOptions[]))
+            {
+                return Create_MailboxOptionsArray(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptions))
+            {
+                return Create_RelayOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.RelayOptionsSource))
+            {
+                return Create_RelayOptionsSource(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptions))
+            {
+                return Create_ServerOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.ServerOptionsSource))
+            {
+                return Create_ServerOptionsSource(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions))
+            {
+                return Create_SourceFilterOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions[]))
+            {
+                return Create_SourceFilterOptionsArray(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.UserOptions))
+            {
+                return Create_UserOptions(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.Settings.UserOptions[]))
+            {
+                return Create_UserOptionsArray(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.TlsMode))
+            {
+                return Create_TlsMode(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.Server.TlsMode?))
+            {
+                return Create_NullableTlsMode(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.SettingsDebugInfo))
+            {
+                return Create_SettingsDebugInfo(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.SettingsResultDebugInfo))
+            {
+                return Create_SettingsResultDebugInfo(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.SettingsSourceDebugInfo))
+            {
+                return Create_SettingsSourceDebugInfo(options);
+            }
+            if (type == typeof(global::Bridalin.Smtp4dev.SettingsSourceDebugInfo[]))
+            {
+                return Create_SettingsSourceDebugInfoArray(options);
+            }
+            if (type == typeof(int))
+            {
+                return Create_Int32(options);
+            }
+            if (type == typeof(int?))
+            {
+                return Create_NullableInt32(options);
+            }
+            if (type == typeof(long))
+            {
+                return Create_Int64(options);
+            }
+            if (type == typeof(long?))
+            {
+                return Create_NullableInt64(options);
+            }
+            if (type == typeof(string))
+            {
+                return Create_String(options);
+            }
+            if (type == typeof(string[]))
+            {
+                return Create_StringArray(options);
+            }
+            return null;
+        }
+    
+        /// <summary>
+        /// The first converter in options.Converters that can convert the type wins. A factory is
+        /// asked for the converter of that type first. Without one, the caller builds its own
+        /// metadata.
+        /// </summary>
+        private static bool TryGetTypeInfoForRuntimeCustomConverter<TJsonMetadataType>(global::System.Text.Json.JsonSerializerOptions options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<TJsonMetadataType> jsonTypeInfo)
+        {
+            foreach (global::System.Text.Json.Serialization.JsonConverter converter in options.Converters)
+            {
+                if (converter.CanConvert(typeof(TJsonMetadataType)))
+                {
+                    global::System.Text.Json.Serialization.JsonConverter typeConverter = converter is global::System.Text.Json.Serialization.JsonConverterFactory factory ? factory.CreateConverter(typeof(TJsonMetadataType), options) : converter;
+                    jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<TJsonMetadataType>(options, typeConverter);
+                    return true;
+                }
+            }
+            jsonTypeInfo = null;
+            return false;
+        }
     
         private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<bool> Create_Boolean(global::System.Text.Json.JsonSerializerOptions options)
         {
@@ -115,6 +301,95 @@ namespace Bridalin.Smtp4dev
             }
             jsonTypeInfo.OriginatingResolver = this;
             return jsonTypeInfo;
+        }
+    
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int> Int32 => _Int32 ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int>)Options.GetTypeInfo(typeof(int));
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int?> NullableInt32 => _NullableInt32 ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int?>)Options.GetTypeInfo(typeof(int?));
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long> Int64 => _Int64 ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long>)Options.GetTypeInfo(typeof(long));
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long?> NullableInt64 => _NullableInt64 ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long?>)Options.GetTypeInfo(typeof(long?));
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string> String => _String ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string>)Options.GetTypeInfo(typeof(string));
+        public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string[]> StringArray => _StringArray ??= (global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string[]>)Options.GetTypeInfo(typeof(string[]));
+    
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int> Create_Int32(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<int>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int> jsonTypeInfo))
+            {
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<int>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.Int32Converter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int?> Create_NullableInt32(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<int?>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<int?> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.JsonConverter converter = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetNullableConverter<int>(options);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<int?>(options, converter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long> Create_Int64(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<long>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long> jsonTypeInfo))
+            {
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<long>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.Int64Converter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long?> Create_NullableInt64(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<long?>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<long?> jsonTypeInfo))
+            {
+                global::System.Text.Json.Serialization.JsonConverter converter = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.GetNullableConverter<long>(options);
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<long?>(options, converter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string> Create_String(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<string>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string> jsonTypeInfo))
+            {
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateValueInfo<string>(options, global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.StringConverter);
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    
+        private global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string[]> Create_StringArray(global::System.Text.Json.JsonSerializerOptions options)
+        {
+            if (!TryGetTypeInfoForRuntimeCustomConverter<string[]>(options, out global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<string[]> jsonTypeInfo))
+            {
+                var collectionInfo = new global::System.Text.Json.Serialization.Metadata.JsonCollectionInfoValues<string[]>
+                {
+                    ObjectCreator = null,
+                    SerializeHandler = StringArraySerializeHandler,
+                };
+                jsonTypeInfo = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreateArrayInfo<string>(options, collectionInfo);
+                jsonTypeInfo.NumberHandling = null;
+            }
+            jsonTypeInfo.OriginatingResolver = this;
+            return jsonTypeInfo;
+        }
+    
+        /// <summary>
+        /// A null array is written as null, otherwise each string in order, a null one as null.
+        /// </summary>
+        private void StringArraySerializeHandler(global::System.Text.Json.Utf8JsonWriter writer, string[]? value)
+        {
+            if (value == null) { writer.WriteNullValue(); return; }
+            writer.WriteStartArray();
+            for (int i = 0; i < value.Length; i++)
+            {
+                writer.WriteStringValue(value[i]);
+            }
+            writer.WriteEndArray();
         }
     
         /// <summary>
@@ -363,5 +638,89 @@ namespace Bridalin.Smtp4dev
             properties[10] = global::System.Text.Json.Serialization.Metadata.JsonMetadataServices.CreatePropertyInfo(options, info10);
             return properties;
         }
+    
+        // One encoded name for each member that the serialize handlers write.
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_AllowRemoteConnections = global::System.Text.Json.JsonEncodedText.Encode("AllowRemoteConnections");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ApplicationName = global::System.Text.Json.JsonEncodedText.Encode("ApplicationName");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_AuthenticatedUsers = global::System.Text.Json.JsonEncodedText.Encode("AuthenticatedUsers");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_AuthenticationRequired = global::System.Text.Json.JsonEncodedText.Encode("AuthenticationRequired");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_AutomaticEmails = global::System.Text.Json.JsonEncodedText.Encode("AutomaticEmails");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_AutomaticRelayExpression = global::System.Text.Json.JsonEncodedText.Encode("AutomaticRelayExpression");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_BaseAppDataPath = global::System.Text.Json.JsonEncodedText.Encode("BaseAppDataPath");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_BasePath = global::System.Text.Json.JsonEncodedText.Encode("BasePath");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_BindAddress = global::System.Text.Json.JsonEncodedText.Encode("BindAddress");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CheckCertificateRevocation = global::System.Text.Json.JsonEncodedText.Encode("CheckCertificateRevocation");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CmdLineArgs = global::System.Text.Json.JsonEncodedText.Encode("CmdLineArgs");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CmdLineOptions = global::System.Text.Json.JsonEncodedText.Encode("CmdLineOptions");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CommandValidationExpression = global::System.Text.Json.JsonEncodedText.Encode("CommandValidationExpression");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_CredentialsValidationExpression = global::System.Text.Json.JsonEncodedText.Encode("CredentialsValidationExpression");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Database = global::System.Text.Json.JsonEncodedText.Encode("Database");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DebugSettings = global::System.Text.Json.JsonEncodedText.Encode("DebugSettings");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DefaultMailbox = global::System.Text.Json.JsonEncodedText.Encode("DefaultMailbox");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DeliverMessagesToUsersDefaultMailbox = global::System.Text.Json.JsonEncodedText.Encode("DeliverMessagesToUsersDefaultMailbox");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DeliverToStdout = global::System.Text.Json.JsonEncodedText.Encode("DeliverToStdout");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Description = global::System.Text.Json.JsonEncodedText.Encode("Description");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DesktopOptions = global::System.Text.Json.JsonEncodedText.Encode("DesktopOptions");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DisableHtmlCompatibilityCheck = global::System.Text.Json.JsonEncodedText.Encode("DisableHtmlCompatibilityCheck");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DisableHtmlValidation = global::System.Text.Json.JsonEncodedText.Encode("DisableHtmlValidation");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DisableIPv6 = global::System.Text.Json.JsonEncodedText.Encode("DisableIPv6");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_DisableMessageSanitisation = global::System.Text.Json.JsonEncodedText.Encode("DisableMessageSanitisation");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ExitAfterMessages = global::System.Text.Json.JsonEncodedText.Encode("ExitAfterMessages");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Header = global::System.Text.Json.JsonEncodedText.Encode("Header");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HeaderFilters = global::System.Text.Json.JsonEncodedText.Encode("HeaderFilters");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HostName = global::System.Text.Json.JsonEncodedText.Encode("HostName");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_HtmlValidateConfig = global::System.Text.Json.JsonEncodedText.Encode("HtmlValidateConfig");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ImapPort = global::System.Text.Json.JsonEncodedText.Encode("ImapPort");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_InstallPath = global::System.Text.Json.JsonEncodedText.Encode("InstallPath");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_IsDesktopApp = global::System.Text.Json.JsonEncodedText.Encode("IsDesktopApp");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_LockSettings = global::System.Text.Json.JsonEncodedText.Encode("LockSettings");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Login = global::System.Text.Json.JsonEncodedText.Encode("Login");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Mailboxes = global::System.Text.Json.JsonEncodedText.Encode("Mailboxes");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MaxMessageSize = global::System.Text.Json.JsonEncodedText.Encode("MaxMessageSize");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MessageValidationExpression = global::System.Text.Json.JsonEncodedText.Encode("MessageValidationExpression");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_MinimiseToTrayIcon = global::System.Text.Json.JsonEncodedText.Encode("MinimiseToTrayIcon");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Name = global::System.Text.Json.JsonEncodedText.Encode("Name");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_NoUserSettings = global::System.Text.Json.JsonEncodedText.Encode("NoUserSettings");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_NumberOfMessagesToKeep = global::System.Text.Json.JsonEncodedText.Encode("NumberOfMessagesToKeep");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_NumberOfSessionsToKeep = global::System.Text.Json.JsonEncodedText.Encode("NumberOfSessionsToKeep");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_OAuth2Audience = global::System.Text.Json.JsonEncodedText.Encode("OAuth2Audience");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_OAuth2Authority = global::System.Text.Json.JsonEncodedText.Encode("OAuth2Authority");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_OAuth2Issuer = global::System.Text.Json.JsonEncodedText.Encode("OAuth2Issuer");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Password = global::System.Text.Json.JsonEncodedText.Encode("Password");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Pattern = global::System.Text.Json.JsonEncodedText.Encode("Pattern");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Pop3Port = global::System.Text.Json.JsonEncodedText.Encode("Pop3Port");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Pop3SecureConnectionRequired = global::System.Text.Json.JsonEncodedText.Encode("Pop3SecureConnectionRequired");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Pop3TlsMode = global::System.Text.Json.JsonEncodedText.Encode("Pop3TlsMode");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Port = global::System.Text.Json.JsonEncodedText.Encode("Port");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_RecipientValidationExpression = global::System.Text.Json.JsonEncodedText.Encode("RecipientValidationExpression");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Recipients = global::System.Text.Json.JsonEncodedText.Encode("Recipients");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_RecreateDb = global::System.Text.Json.JsonEncodedText.Encode("RecreateDb");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_RelayOption = global::System.Text.Json.JsonEncodedText.Encode("RelayOption");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_RelayOptions = global::System.Text.Json.JsonEncodedText.Encode("RelayOptions");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Result = global::System.Text.Json.JsonEncodedText.Encode("Result");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SecureConnectionRequired = global::System.Text.Json.JsonEncodedText.Encode("SecureConnectionRequired");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SenderAddress = global::System.Text.Json.JsonEncodedText.Encode("SenderAddress");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ServerOptions = global::System.Text.Json.JsonEncodedText.Encode("ServerOptions");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SmtpAllowAnyCredentials = global::System.Text.Json.JsonEncodedText.Encode("SmtpAllowAnyCredentials");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SmtpEnabledAuthTypesWhenNotSecureConnection = global::System.Text.Json.JsonEncodedText.Encode("SmtpEnabledAuthTypesWhenNotSecureConnection");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SmtpEnabledAuthTypesWhenSecureConnection = global::System.Text.Json.JsonEncodedText.Encode("SmtpEnabledAuthTypesWhenSecureConnection");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SmtpPort = global::System.Text.Json.JsonEncodedText.Encode("SmtpPort");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SmtpServer = global::System.Text.Json.JsonEncodedText.Encode("SmtpServer");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SourceFilters = global::System.Text.Json.JsonEncodedText.Encode("SourceFilters");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Sources = global::System.Text.Json.JsonEncodedText.Encode("Sources");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SslCipherSuitesPolicy = global::System.Text.Json.JsonEncodedText.Encode("SslCipherSuitesPolicy");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_SslProtocols = global::System.Text.Json.JsonEncodedText.Encode("SslProtocols");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TlsCertificate = global::System.Text.Json.JsonEncodedText.Encode("TlsCertificate");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TlsCertificatePassword = global::System.Text.Json.JsonEncodedText.Encode("TlsCertificatePassword");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TlsCertificatePrivateKey = global::System.Text.Json.JsonEncodedText.Encode("TlsCertificatePrivateKey");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TlsCertificateStoreThumbprint = global::System.Text.Json.JsonEncodedText.Encode("TlsCertificateStoreThumbprint");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TlsCipherSuites = global::System.Text.Json.JsonEncodedText.Encode("TlsCipherSuites");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_TlsMode = global::System.Text.Json.JsonEncodedText.Encode("TlsMode");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Urls = global::System.Text.Json.JsonEncodedText.Encode("Urls");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_UseTui = global::System.Text.Json.JsonEncodedText.Encode("UseTui");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Username = global::System.Text.Json.JsonEncodedText.Encode("Username");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_Users = global::System.Text.Json.JsonEncodedText.Encode("Users");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_ValidateBareLineFeed = global::System.Text.Json.JsonEncodedText.Encode("ValidateBareLineFeed");
+        private static readonly global::System.Text.Json.JsonEncodedText PropName_WebAuthenticationRequired = global::System.Text.Json.JsonEncodedText.Encode("WebAuthenticationRequired");
     }
 }

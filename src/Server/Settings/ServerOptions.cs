@@ -69,6 +69,54 @@ namespace Bridalin.Smtp4dev.Server.Settings
 
         public TelemetrySection Telemetry {get;set;} = new TelemetrySection();
 
+        public string Urls { get; set; }
+        public int Port { get; set; } = 25;
+        public bool AllowRemoteConnections { get; set; }
+        public string BindAddress { get; set; }
+        public string Database { get; set; }
+        public int NumberOfMessagesToKeep { get; set; }
+        public int NumberOfSessionsToKeep { get; set; }
+        public string BasePath { get; set; }
+        public TlsMode TlsMode { get; set; }
+        public TlsMode Pop3TlsMode { get; set; }
+        public string SslProtocols { get; set; }
+        public string TlsCipherSuites { get; set; }
+        public string TlsCertificateStoreThumbprint { get; set; }
+        public string TlsCertificate { get; set; }
+        public string TlsCertificatePrivateKey { get; set; }
+        public string TlsCertificatePassword { get; set; }
+        public string HostName { get; set; } = "localhost";
+        public int? ImapPort { get; set; } = 143;
+        public int? Pop3Port { get; set; }
+        public bool RecreateDb { get; set; }
+        public bool LockSettings { get; set; }
+        public bool DisableMessageSanitisation { get; set; }
+        public string CredentialsValidationExpression { get; set; }
+        public bool AuthenticationRequired { get; set; }
+        public bool SecureConnectionRequired { get; set; }
+        public bool SmtpAllowAnyCredentials { get; set; }
+        public string RecipientValidationExpression { get; set; }
+        public string MessageValidationExpression { get; set; }
+        public string CommandValidationExpression { get; set; }
+        public bool DisableIPv6 { get; set; }
+        public UserOptions[] Users { get; set; }
+        public bool WebAuthenticationRequired { get; set; }
+        public bool DeliverMessagesToUsersDefaultMailbox { get; set; }
+        public string SmtpEnabledAuthTypesWhenNotSecureConnection { get; set; }
+        public string SmtpEnabledAuthTypesWhenSecureConnection { get; set; }
+        public MailboxOptions[] Mailboxes { get; set; }
+        public string HtmlValidateConfig { get; set; }
+        public bool DisableHtmlValidation { get; set; }
+        public bool DisableHtmlCompatibilityCheck { get; set; }
+        public long? MaxMessageSize { get; set; }
+        public bool ValidateBareLineFeed { get; set; }
+        public bool Pop3SecureConnectionRequired { get; set; }
+        public string DeliverToStdout { get; set; }
+        public int? ExitAfterMessages { get; set; }
+        public string OAuth2Authority { get; set; }
+        public string OAuth2Audience { get; set; }
+        public string OAuth2Issuer { get; set; }
+
     }
 
     public class SmtpSection
@@ -107,6 +155,8 @@ namespace Bridalin.Smtp4dev.Server.Settings
         /// </summary>
         public int? SmtpPort { get; set;  }
         public SecureSocketOptions? TlsMode { get; set; }
+        public string[] SslCipherSuitesPolicy { get; set; }
+        public bool CheckCertificateRevocation { get; set; }
         public string[] AutomaticEmails { get; set; }
         public string AutomaticRelayExpression { get; set;  }
         public string SenderAddress { get; set;  }
@@ -167,6 +217,107 @@ namespace Bridalin.Smtp4dev.Server.Settings
     public class TelemetrySection
     {
         public bool Enabled { get; set; } = true;
+    }
+
+    public class ServerOptionsSource
+    {
+        public string Urls { get; set; }
+        public int? Port { get; set; }
+        public bool? AllowRemoteConnections { get; set; }
+        public string BindAddress { get; set; }
+        public string Database { get; set; }
+        public int? NumberOfMessagesToKeep { get; set; }
+        public int? NumberOfSessionsToKeep { get; set; }
+        public string BasePath { get; set; }
+        public TlsMode? TlsMode { get; set; }
+        public TlsMode? Pop3TlsMode { get; set; }
+        public string TlsCertificateStoreThumbprint { get; set; }
+        public string TlsCertificate { get; set; }
+        public string TlsCertificatePrivateKey { get; set; }
+        public string TlsCertificatePassword { get; set; }
+        public string HostName { get; set; }
+        public int? ImapPort { get; set; }
+        public int? Pop3Port { get; set; }
+        public bool? Pop3SecureConnectionRequired { get; set; }
+        public bool? RecreateDb { get; set; }
+        public bool? LockSettings { get; set; }
+        public bool? DisableMessageSanitisation { get; set; }
+        public string CredentialsValidationExpression { get; set; }
+        public bool? AuthenticationRequired { get; set; }
+        public bool? SmtpAllowAnyCredentials { get; set; }
+        public bool? SecureConnectionRequired { get; set; }
+        public string RecipientValidationExpression { get; set; }
+        public string MessageValidationExpression { get; set; }
+        public string CommandValidationExpression { get; set; }
+        public bool? DisableIPv6 { get; set; }
+        public UserOptions[] Users { get; set; }
+        public bool? WebAuthenticationRequired { get; set; }
+        public bool? DeliverMessagesToUsersDefaultMailbox { get; set; }
+        public string SmtpEnabledAuthTypesWhenNotSecureConnection { get; set; }
+        public string SmtpEnabledAuthTypesWhenSecureConnection { get; set; }
+        public MailboxOptions[] Mailboxes { get; set; }
+        public string SslProtocols { get; set; }
+        public string TlsCipherSuites { get; set; }
+        public string HtmlValidateConfig { get; set; }
+        public bool? DisableHtmlValidation { get; set; }
+        public bool? DisableHtmlCompatibilityCheck { get; set; }
+        public long? MaxMessageSize { get; set; }
+        public string DeliverToStdout { get; set; }
+        public int? ExitAfterMessages { get; set; }
+        public string OAuth2Authority { get; set; }
+        public string OAuth2Audience { get; set; }
+        public string OAuth2Issuer { get; set; }
+    }
+
+    public class RelayOptions
+    {
+        public string SmtpServer { get; set; }
+        public int SmtpPort { get; set; }
+        public SecureSocketOptions TlsMode { get; set; }
+        public string[] SslCipherSuitesPolicy { get; set; }
+        public bool CheckCertificateRevocation { get; set; }
+        public string[] AutomaticEmails { get; set; }
+        public string AutomaticRelayExpression { get; set; }
+        public string SenderAddress { get; set; }
+        public string Login { get; set; }
+        public string Password { get; set; }
+    }
+
+    public class DesktopOptions
+    {
+        public bool MinimiseToTrayIcon { get; set; }
+    }
+
+    public class DesktopOptionsSource
+    {
+        public bool? MinimiseToTrayIcon;
+    }
+
+    public class UserOptions
+    {
+        public string Username { get; set; }
+        public string Password { get; set; }
+        public string DefaultMailbox { get; set; }
+    }
+
+    public class HeaderFilterOptions
+    {
+        public string Header { get; set; }
+        public string Pattern { get; set; }
+    }
+
+    public class SourceFilterOptions
+    {
+        public string Pattern { get; set; }
+    }
+
+    public class MailboxOptions
+    {
+        public string Name { get; set; }
+        public string Recipients { get; set; }
+        public HeaderFilterOptions[] HeaderFilters { get; set; }
+        public SourceFilterOptions[] SourceFilters { get; set; }
+        public string[] AuthenticatedUsers { get; set; }
     }
 }
 
