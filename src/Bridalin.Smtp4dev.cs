@@ -3,7 +3,7 @@ namespace Bridalin.Smtp4dev
     internal partial class SettingsDebugInfoSerializationContext : global::System.Text.Json.Serialization.JsonSerializerContext, global::System.Text.Json.Serialization.Metadata.IJsonTypeInfoResolver
     {
         /// <summary>
-        /// Starts null and is filled on first read of the property below. It always holds the same
+        /// Its cache field starts null and is filled on the first read. It always holds the same
         /// metadata the options hand back for this type.
         /// </summary>
         public global::System.Text.Json.Serialization.Metadata.JsonTypeInfo<global::Bridalin.Smtp4dev.Server.Settings.SourceFilterOptions> SourceFilterOptions
